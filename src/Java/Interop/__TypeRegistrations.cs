@@ -90,7 +90,7 @@ namespace Java.Interop {
 				package_oracle_cloud_mobile_core_b_mappings = new string[] {
 					"oracle/cloud/mobile/core/b/a:Oracle.Cloud.Mobile.Core.Bindings.NotificationBridge",
 					"oracle/cloud/mobile/core/b/b:Oracle.Cloud.Mobile.Core.Bindings.ChatBotBridge",
-					"oracle/cloud/mobile/core/b/b$a:Oracle.Cloud.Mobile.Core.Bindings.ChatBotBridge/A",
+					"oracle/cloud/mobile/core/b/b$a:Oracle.Cloud.Mobile.Core.Bindings.ChatBotBridge/Mode",
 					"oracle/cloud/mobile/core/b/c:Oracle.Cloud.Mobile.Core.Bindings.C",
 					"oracle/cloud/mobile/core/b/d:Oracle.Cloud.Mobile.Core.Bindings.D",
 					"oracle/cloud/mobile/core/b/e:Oracle.Cloud.Mobile.Core.Bindings.E",
