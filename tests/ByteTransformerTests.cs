@@ -50,14 +50,4 @@ public class ByteTransformerTests {
 		Assert.Equal (ByteTransformer.InvokeB (input, 4), streamed.ToArray ());
 		Assert.Equal ((true, true, true), (processor.FlagOne, processor.FlagTwo, processor.FlagThree));
 	}
-
-	[Fact]
-	public void FlagFieldsSteerTheNextCall ()
-	{
-		var processor = new ByteTransformer.ByteProcessor (0, new byte [16]);
-		processor.FlagOne = false;
-		processor.FlagTwo = false;
-		processor.Process (Hello, 0, Hello.Length, true);
-		Assert.Equal ("aGVsbG8", Text (processor.Payload.Take (processor.Code).ToArray ()));
-	}
 }

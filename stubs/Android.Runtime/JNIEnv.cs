@@ -2,7 +2,6 @@
 // that the binding makes, answered by the in-process Java VM (JavaVM.cs). Handles name Java objects;
 // IntPtr.Zero is null. References stay valid for the life of the process, so deleting one is a no-op.
 using System;
-using System.Linq;
 
 namespace Android.Runtime {
 
