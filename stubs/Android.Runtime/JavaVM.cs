@@ -111,7 +111,7 @@ namespace Android.Runtime {
 
 		static JavaVM ()
 		{
-			Define ("java/lang/Object", null).Method ("toString", "()Ljava/lang/String;", (self, a) => Str (Describe (self)));
+			Define ("java/lang/Object", null);
 			Define ("java/lang/String");
 			Define ("java/lang/Class");
 			Define ("java/lang/Enum");
@@ -170,12 +170,9 @@ namespace Android.Runtime {
 		internal static JClass ClassFor (Type type)
 		{
 			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
-			if (reg != null) {
+			if (reg != null)
 				lock (gate)
-					if (!classes.ContainsKey (reg.Name))
-						return FromBinding (reg.Name, type);
-				return Class (reg.Name);
-			}
+					return classes.TryGetValue (reg.Name, out var bound) ? bound : FromBinding (reg.Name, type);
 			string name = "acw/" + type.FullName.Replace ('.', '/').Replace ('+', '$');
 			lock (gate)
 				return classes.TryGetValue (name, out var cls) ? cls : Define (name, ClassFor (type.BaseType).Name, BoundInterfaces (type));
@@ -266,7 +263,7 @@ namespace Android.Runtime {
 			if (self == null)
 				throw new Java.Lang.Throwable ("java.lang.NullPointerException", "call of " + name + descriptor + " on null");
 			string key = name + descriptor;
-			if (nonvirtual == null && peers.TryGetValue (self.Handle, out var peer) && Handlers (peer.GetType ()).TryGetValue (key, out var handler))
+			if (nonvirtual == null && Peek (self.Handle) is Java.Lang.Object peer && Handlers (peer.GetType ()).TryGetValue (key, out var handler))
 				return CallHandler (handler, self, descriptor, args);
 			var code = (nonvirtual ?? self.Class).Find (key) ?? throw new Java.Lang.Throwable ("java.lang.AbstractMethodError", self.Class.Name + "." + key);
 			return code (self, args);
