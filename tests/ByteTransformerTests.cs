@@ -45,7 +45,7 @@ public class ByteTransformerTests {
 		var streamed = new List<byte> ();
 		for (int offset = 0; offset < input.Length; offset += 7) {
 			Assert.True (processor.Process (input, offset, System.Math.Min (7, input.Length - offset), offset + 7 >= input.Length));
-			streamed.AddRange (processor.Payload.Take (processor.Code));
+			streamed.AddRange (processor.Payload.ToArray () [..processor.Code]);
 		}
 		Assert.Equal (ByteTransformer.InvokeB (input, 4), streamed.ToArray ());
 		Assert.Equal ((true, true, true), (processor.FlagOne, processor.FlagTwo, processor.FlagThree));

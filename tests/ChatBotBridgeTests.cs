@@ -17,7 +17,7 @@ public class ChatBotBridgeTests {
 		client.SetValues (new Dictionary<string, string> { ["user"] = "ada" });
 		client.SetValue ("Bearer 1");
 		var values = client.GetValues ();
-		Assert.Equal (new Dictionary<string, string> { ["user"] = "ada", ["Authorization"] = "Bearer 1" }, values);
+		Assert.Equal (new Dictionary<string, string> { ["Authorization"] = "Bearer 1", ["user"] = "ada" }, values.OrderBy (e => e.Key).ToList ());
 		values ["user"] = "changed";
 		Assert.Equal ("ada", client.GetValues () ["user"]);
 

@@ -42,7 +42,11 @@ namespace Android.Runtime {
 
 		public bool ContainsKey (K key) => Map.ContainsKey (Java (key));
 
-		public void CopyTo (KeyValuePair<K, V> [] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (KeyValuePair<K, V> [] array, int arrayIndex)
+		{
+			foreach (var entry in this)
+				array [arrayIndex++] = entry;
+		}
 
 		public bool Remove (K key) => Map.Remove (Java (key));
 
@@ -97,11 +101,15 @@ namespace Android.Runtime {
 
 		public bool IsReadOnly => false;
 
-		public int IndexOf (T item) => this.ToList ().IndexOf (item);
+		public int IndexOf (T item) => Array.IndexOf (this.ToArray (), item);
 
 		public bool Contains (T item) => IndexOf (item) >= 0;
 
-		public void CopyTo (T [] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T [] array, int arrayIndex)
+		{
+			for (int i = 0; i < Count; i++)
+				array [arrayIndex + i] = this [i];
+		}
 
 		public IEnumerator<T> GetEnumerator () => Enumerable.Range (0, Count).Select (i => this [i]).GetEnumerator ();
 
