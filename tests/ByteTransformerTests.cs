@@ -15,6 +15,9 @@ public class ByteTransformerTests {
 		Assert.Equal ("aGVsbG8=\n", ByteTransformer.ConvertToString (Hello, 0));
 		Assert.Equal ("aGVsbG8", Text (ByteTransformer.InvokeB (Hello, 8 | 1 | 2)));
 		Assert.Equal ("ZWxs", Text (ByteTransformer.TransformBytes (Hello, 1, 3, 2)));
+		// A slice past the end of the input fails as it does in Java; it isn't cut short.
+		var e = Assert.Throws<Java.Lang.Throwable> (() => ByteTransformer.TransformBytes (Hello, 3, 5, 2));
+		Assert.StartsWith ("java.lang.ArrayIndexOutOfBoundsException", e.Message);
 	}
 
 	[Theory]
@@ -49,5 +52,6 @@ public class ByteTransformerTests {
 		}
 		Assert.Equal (ByteTransformer.InvokeB (input, 4), streamed.ToArray ());
 		Assert.Equal ((true, true, true), (processor.FlagOne, processor.FlagTwo, processor.FlagThree));
+		Assert.Throws<Java.Lang.Throwable> (() => processor.Process (input, -1, 2, true));
 	}
 }

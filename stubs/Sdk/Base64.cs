@@ -24,8 +24,8 @@ namespace Android.Runtime {
 		static void DefineBase64 ()
 		{
 			JavaVM.Define ("com/a/a/a")
-				.Method ("a", "([BI)Ljava/lang/String;", (self, a) => JavaVM.Str (Encoding.ASCII.GetString (Encode ((byte []) ((JObject) a [0]).Native, 0, -1, (int) a [1]).ToArray ())))
-				.Method ("b", "([BI)[B", (self, a) => Bytes (Encode ((byte []) ((JObject) a [0]).Native, 0, -1, (int) a [1])))
+				.Method ("a", "([BI)Ljava/lang/String;", (self, a) => JavaVM.Str (Encoding.ASCII.GetString (Encode ((byte []) ((JObject) a [0]).Native, 0, null, (int) a [1]).ToArray ())))
+				.Method ("b", "([BI)[B", (self, a) => Bytes (Encode ((byte []) ((JObject) a [0]).Native, 0, null, (int) a [1])))
 				.Method ("a", "([BIII)[B", (self, a) => Bytes (Encode ((byte []) ((JObject) a [0]).Native, (int) a [1], (int) a [2], (int) a [3])));
 			JavaVM.Define ("com/a/a/a$a").Field ("a").Field ("b");
 			JavaVM.Define ("com/a/a/a$b", "com/a/a/a$a").Field ("d").Field ("e").Field ("f")
@@ -50,13 +50,13 @@ namespace Android.Runtime {
 
 		static JObject Bytes (IEnumerable<byte> bytes) => JavaVM.New (JavaVM.Class ("[B"), bytes.ToArray ());
 
-		/// <summary>One whole encoding of input [offset, offset + length); length -1 is to the end.</summary>
-		static List<byte> Encode (byte [] input, int offset, int length, int flags)
+		/// <summary>One whole encoding of input [offset, offset + length); no length is to the end.</summary>
+		static List<byte> Encode (byte [] input, int offset, int? length, int flags)
 		{
 			var encoder = JavaVM.New (JavaVM.Class ("com/a/a/a$b"));
 			JavaVM.Call (encoder, "<init>", "(I[B)V", new object [] { flags, null }, encoder.Class);
 			var output = new List<byte> ();
-			Encode (encoder, input, offset, length < 0 ? input.Length - offset : length, true, output);
+			Encode (encoder, input, offset, length ?? input.Length, true, output);
 			return output;
 		}
 
@@ -65,6 +65,9 @@ namespace Android.Runtime {
 		static void Encode (JObject encoder, byte [] input, int offset, int length, bool finish, List<byte> output)
 		{
 			var state = (EncoderState) encoder.Native;
+			// As Java reads input [offset] to input [offset + length - 1], a slice outside the array throws.
+			if (offset < 0 || length < 0 || offset + length > input.Length)
+				throw new Java.Lang.Throwable ("java.lang.ArrayIndexOutOfBoundsException", "length=" + input.Length + "; offset=" + offset + "; count=" + length);
 			state.Pending.AddRange (input.Skip (offset).Take (length));
 			int used = 0;
 			for (; state.Pending.Count - used >= 3; used += 3)
