@@ -18,12 +18,12 @@ static unsafe class Program {
 	static void Main ()
 	{
 		var hello = Encoding.ASCII.GetBytes ("hello");
-		Console.WriteLine ("J1 Base64");
+		Console.WriteLine ("Base64");
 		Console.WriteLine ($"  ConvertToString (\"hello\", 0) = {JsonSerializer.Serialize (ByteTransformer.ConvertToString (hello, 0))}");
 		Console.WriteLine ($"  InvokeB (\"hello\", URL-safe | no padding | no wrap) = {Encoding.ASCII.GetString (ByteTransformer.InvokeB (hello, 8 | 1 | 2))}");
 		Console.WriteLine ($"  TransformBytes (\"hello\", 1, 3, no wrap) = {Encoding.ASCII.GetString (ByteTransformer.TransformBytes (hello, 1, 3, 2))} (of \"ell\")");
 
-		Console.WriteLine ("J2 ByteProcessor, \"hello world\" in two chunks");
+		Console.WriteLine ("ByteProcessor, \"hello world\" in two chunks");
 		var text = Encoding.ASCII.GetBytes ("hello world");
 		var processor = new ByteTransformer.ByteProcessor (2, new byte [64]);
 		var streamed = new List<byte> ();
@@ -34,7 +34,7 @@ static unsafe class Program {
 		}
 		Console.WriteLine ($"  streamed {Encoding.ASCII.GetString (streamed.ToArray ())}, one call {ByteTransformer.ConvertToString (text, 2)}; FlagOne {processor.FlagOne}, FlagTwo {processor.FlagTwo}, FlagThree {processor.FlagThree}");
 
-		Console.WriteLine ("J3 enums");
+		Console.WriteLine ("enums");
 		foreach (var type in MessageType.Values ())
 			Console.WriteLine ($"  MessageType.{type}.Value = {type.Value}");
 		Console.WriteLine ($"  MessageType.ValueOf (\"Text\") = {MessageType.ValueOf ("Text")}, same as MessageType.Text: {MessageType.ValueOf ("Text") == MessageType.Text}");
@@ -47,13 +47,13 @@ static unsafe class Program {
 			Console.WriteLine ($"  MessageType.ValueOf (\"text\") fails: {e.Message}");
 		}
 
-		Console.WriteLine ("J4 Config made on the Java side");
+		Console.WriteLine ("Config made on the Java side");
 		foreach (bool enabled in new [] { true, false }) {
 			var config = Java.Lang.Object.GetObject<Config> (NewJava ("oracle/cloud/mobile/core/Config", "(Z)V", new JValue (enabled)), JniHandleOwnership.TransferLocalRef);
 			Console.WriteLine ($"  new Config ({enabled}).IsStripeEnabled = {config.IsStripeEnabled}");
 		}
 
-		Console.WriteLine ("J5 client values");
+		Console.WriteLine ("client values");
 		var resolver = new JsonResolver ();
 		var client = new AppClient (resolver, new EchoServer ("first server"));
 		Console.WriteLine ($"  GetValues () = {JsonSerializer.Serialize (client.GetValues ())}");
@@ -62,10 +62,10 @@ static unsafe class Program {
 		Console.WriteLine ($"  after SetValues and SetValue: {JsonSerializer.Serialize (client.GetValues ())}");
 		client.ReplaceSink (new EchoServer ("second server"));
 
-		Console.WriteLine ("J6 client requests, each answered by the sink");
+		Console.WriteLine ("client requests, each answered by the sink");
 		client.SendAll (new PrintingAcknowledger ());
 
-		Console.WriteLine ("J7 SDK requests through NotificationBridge");
+		Console.WriteLine ("SDK requests through NotificationBridge");
 		var requests = new NotificationBridge (client, "https://bots.example/api");
 		var listener = new PrintingListener (resolver);
 		var envelope = Java.Lang.Object.GetObject<Envelope> (NewJava ("oracle/cloud/mobile/core/c/b", "()V"), JniHandleOwnership.TransferLocalRef);
@@ -78,7 +78,7 @@ static unsafe class Program {
 		Console.WriteLine ("  Reject (envelope, listener)");
 		requests.Reject (envelope, listener);
 
-		Console.WriteLine ("J8 SDK events to a C# IChatBotListener");
+		Console.WriteLine ("SDK events to a C# IChatBotListener");
 		var events = new PrintingChatBotListener ();
 		CallJava (events, "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("Hi, how can I help?")));
 		CallJava (events, "(Loracle/cloud/mobile/core/c/m;Loracle/cloud/mobile/core/PaymentStatus;)V", new JValue (NewJava ("oracle/cloud/mobile/core/c/m", "()V")), new JValue (PaymentStatus.Success));
@@ -86,7 +86,7 @@ static unsafe class Program {
 		CallJava (events, "(ILoracle/cloud/mobile/core/c/n;Loracle/cloud/mobile/core/Message;Loracle/cloud/mobile/core/BotsCallback;)V",
 			new JValue (7), new JValue (NewJava ("oracle/cloud/mobile/core/c/n", "()V")), new JValue (NewJava ("oracle/cloud/mobile/core/Message", "()V")), new JValue (NewJava ("oracle/cloud/mobile/core/BotsCallback$1", "()V")));
 
-		Console.WriteLine ("J9 Java objects handed over as java.lang.Object");
+		Console.WriteLine ("Java objects handed over as java.lang.Object");
 		var javaClient = NewJava ("oracle/cloud/mobile/core/b/b", "(Loracle/cloud/mobile/core/b/b$b;Loracle/cloud/mobile/core/b/b$c;)V", new JValue (resolver), new JValue (new EchoServer ("java")));
 		foreach (var (what, handle) in new [] { ("a Java client b/b", javaClient), ("an Envelope c/b", NewJava ("oracle/cloud/mobile/core/c/b", "()V")), ("a BotsCallback$1, not registered", NewJava ("oracle/cloud/mobile/core/BotsCallback$1", "()V")) })
 			Console.WriteLine ($"  {what} arrives as {Java.Lang.Object.GetObject<Java.Lang.Object> (handle, JniHandleOwnership.TransferLocalRef).GetType ()}");
