@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Oracle.Cloud.Mobile.Core.Service {
 
 	[global::Android.Runtime.Register ("oracle/cloud/mobile/core/service/a", DoNotGenerateAcw=true)]
-	internal class IAInvoker : global::Java.Lang.Object, IChatBotListener {
+	internal class IChatBotListenerInvoker : global::Java.Lang.Object, IChatBotListener {
 		static IntPtr java_class_ref = JNIEnv.FindClass ("oracle/cloud/mobile/core/service/a");
 
 		public static IChatBotListener GetObject (IntPtr handle, JniHandleOwnership transfer)
@@ -25,12 +25,12 @@ namespace Oracle.Cloud.Mobile.Core.Service {
 		}
 
 		protected override global::System.Type ThresholdType {
-			get { return typeof (IAInvoker); }
+			get { return typeof (IChatBotListenerInvoker); }
 		}
 
 		IntPtr class_ref;
 
-		public IAInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IChatBotListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr jclass = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (jclass);
