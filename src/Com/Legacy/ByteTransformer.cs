@@ -103,15 +103,13 @@ namespace Com.Legacy {
 					__args [1] = new JValue (p1);
 					__args [2] = new JValue (p2);
 					__args [3] = new JValue (p3);
-					bool __ret;
 					// An exact ByteProcessor dispatches virtually; a managed subclass calls the
 					// Java implementation non-virtually, otherwise a subclass calling base.Process
 					// would loop back into its own override.
 					if (GetType () == ThresholdType)
-						__ret = JNIEnv.CallBooleanMethod (Handle, id_a_arrayBIIZ, __args);
+						return JNIEnv.CallBooleanMethod (Handle, id_a_arrayBIIZ, __args);
 					else
-						__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "([BIIZ)Z"), __args);
-					return __ret;
+						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "([BIIZ)Z"), __args);
 				} finally {
 					if (p0 != null) {
 						JNIEnv.CopyArray (native_p0, p0);
@@ -309,8 +307,7 @@ namespace Com.Legacy {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
-				string __ret = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_a_arrayBI, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_a_arrayBI, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -331,8 +328,7 @@ namespace Com.Legacy {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
-				byte[] __ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_b_arrayBI, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
-				return __ret;
+				return (byte[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_b_arrayBI, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -355,8 +351,7 @@ namespace Com.Legacy {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
-				byte[] __ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_a_arrayBIII, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
-				return __ret;
+				return (byte[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_a_arrayBIII, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);

@@ -137,7 +137,7 @@ namespace Oracle.Cloud.Mobile.Core
 				try {
 					// The returned string's local reference is handed to GetString, which converts
 					// it and releases it. A null native result comes back as a null string.
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getValue), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getValue), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -163,8 +163,7 @@ namespace Oracle.Cloud.Mobile.Core
 				__args [0] = new JValue (native_p0);
 				// The result reference goes to GetObject for wrapping. Only the argument string is
 				// freed below.
-				global::Oracle.Cloud.Mobile.Core.MessageType __ret = global::Java.Lang.Object.GetObject<global::Oracle.Cloud.Mobile.Core.MessageType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Oracle.Cloud.Mobile.Core.MessageType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

@@ -104,8 +104,7 @@ namespace Oracle.Cloud.Mobile.Core
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				global::Oracle.Cloud.Mobile.Core.MessageUploadStatus __ret = global::Java.Lang.Object.GetObject<global::Oracle.Cloud.Mobile.Core.MessageUploadStatus> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Oracle.Cloud.Mobile.Core.MessageUploadStatus> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

@@ -550,8 +550,7 @@ namespace Oracle.Cloud.Mobile.Core.Bindings {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_name);
-					global::Oracle.Cloud.Mobile.Core.Bindings.ChatBotBridge.Mode __ret = global::Java.Lang.Object.GetObject<Oracle.Cloud.Mobile.Core.Bindings.ChatBotBridge.Mode> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<Oracle.Cloud.Mobile.Core.Bindings.ChatBotBridge.Mode> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
 				}
@@ -666,8 +665,7 @@ namespace Oracle.Cloud.Mobile.Core.Bindings {
 				ChatBotBridge.IResolver __this = global::Java.Lang.Object.GetObject<ChatBotBridge.IResolver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// A null result from Serialize becomes a null Java string.
-				IntPtr __ret = JNIEnv.NewString (__this.Serialize (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.Serialize (p0));
 			}
 #pragma warning restore 0169
 
@@ -684,8 +682,7 @@ namespace Oracle.Cloud.Mobile.Core.Bindings {
 				__args [0] = new JValue (p0);
 				// TransferLocalRef lets GetString free the returned Java string reference after
 				// copying it.
-				var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_a_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_a_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_a_Ljava_lang_String_Ljava_lang_Class_;
@@ -704,8 +701,7 @@ namespace Oracle.Cloud.Mobile.Core.Bindings {
 				global::Java.Lang.Class p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p1, JniHandleOwnership.DoNotTransfer);
 				// The result is converted to a local reference that the Java caller owns. A null
 				// object goes back as null.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Deserialize (p0, p1));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.Deserialize (p0, p1));
 			}
 #pragma warning restore 0169
 
